@@ -1,0 +1,7 @@
+namespace IxraNix.Neg.Sistema
+{
+    /// <summary>
+    /// Service module layer.
+    /// </summary>
+    public enum TiposModulos { ServiceLayer, DataLayer }
+}

@@ -1,0 +1,23 @@
+#pragma warning disable 1591
+
+namespace IxraNix.Social.App.Droid
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.0.5")]
+	public partial class Resource
+	{
+		
+		public partial class Style
+		{
+			
+			static Style()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Style()
+			{
+			}
+		}
+	}
+}
+#pragma warning restore 1591

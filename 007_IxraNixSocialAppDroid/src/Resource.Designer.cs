@@ -1,0 +1,14 @@
+#pragma warning disable 1591
+
+namespace IxraNix.Social.App.Droid {
+	
+	
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.0.5")]
+	public partial class Resource {
+		
+		static Resource() {
+            Android.Runtime.ResourceIdManager.UpdateIdValues();
+        }
+		
+	}
+}
