@@ -9,6 +9,7 @@ namespace RalvaVik
 
         public string Alpha3 { get; set; }
 
+        [Newtonsoft.Json.JsonProperty("Number3")]
         public string Number { get; set; }
 
         public string Prefijo { get; set; }

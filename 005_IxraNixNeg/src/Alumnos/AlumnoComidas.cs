@@ -1,5 +1,4 @@
 using EcosistemaRenvadex.Neg.Attributes;
-using EcosistemaRenvadex.Neg.Tools;
 using IxraNix.Neg.Auxiliares;
 using System;
 

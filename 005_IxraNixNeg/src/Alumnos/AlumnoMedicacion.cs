@@ -1,4 +1,3 @@
-using EcosistemaRenvadex.Neg.Tools;
 using IxraNix.Neg.Auxiliares;
 using IxraNix.Neg.Horarios;
 using IxraNix.Neg.Tools;

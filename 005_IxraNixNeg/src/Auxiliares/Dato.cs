@@ -1,4 +1,3 @@
-using EcosistemaRenvadex.Neg.Seguridad;
 using System;
 using System.Net.Mail;
 using System.Security.Cryptography;

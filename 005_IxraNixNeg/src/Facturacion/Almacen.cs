@@ -2,8 +2,6 @@ using System;
 using EcosistemaRenvadex.Neg.Attributes;
 using EcosistemaRenvadex.Perfiles.Neg;
 using IxraNix.Neg.Auxiliares;
-using IxraNix.Neg.Calendario;
-using IxraNix.Neg.Escritorios;
 using IxraNix.Neg.Facturacion;
 
 namespace  IxraNix.Neg.Facturacion

@@ -3,14 +3,9 @@ using System.Collections.Generic;
 using EcosistemaRenvadex.Neg.Attributes;
 using EcosistemaRenvadex.Perfiles.Neg;
 
-using IxraNix.Neg.Clientes;
-using EcosistemaRenvadex.Neg.Funciones;
 using IxraNix.Neg.Facturacion;
 using IxraNix.Neg.Auxiliares;
-using EcosistemaRenvadex.Neg.Servicios;
-using IxraNix.Neg.Calendario;
 using System.Linq.Expressions;
-using IxraNix.Neg.Escritorios;
 
 namespace  IxraNix.Neg.Facturacion
 {

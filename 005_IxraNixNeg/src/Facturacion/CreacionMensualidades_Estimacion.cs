@@ -1,9 +1,7 @@
 using EcosistemaRenvadex.Neg.Attributes;
 using EcosistemaRenvadex.Perfiles.Neg;
 using IxraNix.Neg.Auxiliares;
-using IxraNix.Neg.Clientes;
 using IxraNix.Neg.Facturacion;
-using IxraNix.Neg.Tarifas;
 
 namespace  IxraNix.Neg.Facturacion
 {

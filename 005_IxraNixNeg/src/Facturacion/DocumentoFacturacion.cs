@@ -2,7 +2,6 @@ using System;
 using EcosistemaRenvadex.Neg.Attributes;
 using EcosistemaRenvadex.Perfiles.Neg;
 using IxraNix.Neg.Auxiliares;
-using IxraNix.Neg.Clientes;
 using IxraNix.Neg.Facturacion;
 
 namespace  IxraNix.Neg.Facturacion

@@ -1,10 +1,7 @@
 using System;
 using EcosistemaRenvadex.Neg.Attributes;
 using EcosistemaRenvadex.Perfiles.Neg;
-using IxraNix.Neg.Adjuntos;
 using IxraNix.Neg.Auxiliares;
-using IxraNix.Neg.Escritorios;
-using EcosistemaRenvadex.Neg.Funciones;
 using IxraNix.Neg.Facturacion;
 
 namespace  IxraNix.Neg.Facturacion

@@ -2,9 +2,6 @@ using System;
 using EcosistemaRenvadex.Neg.Attributes;
 using EcosistemaRenvadex.Perfiles.Neg;
 using IxraNix.Neg.Auxiliares;
-using IxraNix.Neg.Calendario;
-using IxraNix.Neg.Escritorios;
-using EcosistemaRenvadex.Neg.Funciones;
 using IxraNix.Neg.Facturacion;
 
 namespace  IxraNix.Neg.Facturacion

@@ -3,8 +3,6 @@ using EcosistemaRenvadex.Neg.Attributes;
 using EcosistemaRenvadex.Perfiles.Neg;
 using IxraNix.Neg.Horarios;
 using IxraNix.Neg.Auxiliares;
-using IxraNix.Neg.Escritorios;
-using IxraNix.Neg.Expedientes;
 using IxraNix.Neg.Facturacion;
 
 namespace  IxraNix.Neg.Facturacion

@@ -1,9 +1,7 @@
-using EcosistemaRenvadex.Neg.Seguridad;
 using IxraNix.Neg.Auxiliares;
 using System;
 using System.Net.Mail;
 using System.Security.Cryptography;
-using RalvaVik.Fechas;
 
 namespace IxraNix.Neg.Facturacion
 {

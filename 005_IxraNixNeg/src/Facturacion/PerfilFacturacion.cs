@@ -1,10 +1,8 @@
-using EcosistemaRenvadex.Neg.Seguridad;
 using System;
 using System.Net.Mail;
 using System.Security.Cryptography;
 using EcosistemaRenvadex.Neg.Attributes;
 using IxraNix.Neg.Auxiliares;
-using RalvaVik.Fechas;
 
 namespace IxraNix.Neg.Facturacion
 {

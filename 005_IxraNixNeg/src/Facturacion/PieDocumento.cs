@@ -1,4 +1,3 @@
-using EcosistemaRenvadex.Neg.Seguridad;
 
 namespace IxraNix.Neg.Facturacion
 {

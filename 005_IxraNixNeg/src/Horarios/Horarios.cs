@@ -4,8 +4,6 @@ using EcosistemaRenvadex.Neg.Attributes;
 using EcosistemaRenvadex.Perfiles.Neg;
 using IxraNix.Neg.Facturacion;
 using IxraNix.Neg.Horarios;
-using EcosistemaRenvadex.Neg.Funciones;
-using EcosistemaRenvadex.Neg.Servicios;
 
 namespace  IxraNix.Neg.Horarios
 {
