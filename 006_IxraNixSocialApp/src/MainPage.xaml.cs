@@ -60,7 +60,7 @@ namespace IxraNix.Social.App
                 grdMain.Margin = new Thickness(0, 96, 0, 0);
             }
 
-            string url = "https://server.example:9002/";
+            string url = Environment.GetEnvironmentVariable("SOCIALKINDER_URL") ?? "https://server.example:9002/";
             baseURL = url;
             ServiceLayerApp.ServerUrl = url;
             webView.Navigate(url + "?noCache=" + DateTime.Now.ToString("yyyyMMddHHmmss"));
