@@ -1,6 +1,8 @@
 // Stand-in for Xam.Plugins.Messaging (Plugin.Messaging): the device's phone dialer and mail client.
 // Each call hands the device a dial or mail intent.
 using System;
+using Android.App;
+using Android.Content;
 
 namespace Plugin.Messaging
 {
@@ -35,9 +37,10 @@ namespace Plugin.Messaging
         public bool CanSendEmail => true;
 
         public void MakePhoneCall(string number, string name = null) =>
-            Console.WriteLine("intent android.intent.action.DIAL tel:" + Uri.EscapeDataString(number ?? ""));
+            Application.Context.StartActivity(new Intent(Intent.ActionDial, Android.Net.Uri.Parse("tel:" + Uri.EscapeDataString(number ?? ""))));
 
         public void SendEmail(string to, string subject = null, string message = null) =>
-            Console.WriteLine("intent android.intent.action.SENDTO mailto:" + to + "?subject=" + Uri.EscapeDataString(subject ?? ""));
+            Application.Context.StartActivity(new Intent(Intent.ActionSendto,
+                Android.Net.Uri.Parse("mailto:" + to + "?subject=" + Uri.EscapeDataString(subject ?? "") + "&body=" + Uri.EscapeDataString(message ?? ""))));
     }
 }
