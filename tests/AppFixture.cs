@@ -142,14 +142,7 @@ namespace IxraNix.Tests
             return alert;
         }
 
-        public static Task<T> OnMainThread<T>(Func<T> work)
-        {
-            var result = new TaskCompletionSource<T>();
-            Android.Device.Post(() => result.SetResult(work()));
-            return result.Task;
-        }
-
-        public static Task<bool> Visible(string name) => OnMainThread(() => Launcher.MainPage.FindByName<VisualElement>(name).IsVisible);
+        public static Task<bool> Visible(string name) => Launcher.OnMainThread(() => Launcher.MainPage.FindByName<VisualElement>(name).IsVisible);
 
         public void Dispose()
         {

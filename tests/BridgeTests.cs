@@ -67,7 +67,7 @@ namespace IxraNix.Tests
             string png = Convert.ToBase64String(File.ReadAllBytes(Path.Combine(AppFixture.Root, "stubs", "web", "docs", "foto.png")));
             await AppFixture.Send("ZoomImagen;data:image/png;base64," + png);
             await AppFixture.Until(() => AppFixture.Visible("grdZoom"));
-            Assert.NotNull(await AppFixture.OnMainThread(() => Launcher.MainPage.FindByName<Image>("imgZoom").Source));
+            Assert.NotNull(await Launcher.OnMainThread(() => Launcher.MainPage.FindByName<Image>("imgZoom").Source));
 
             int before = (await AppFixture.Log()).Length;
             Launcher.Back();

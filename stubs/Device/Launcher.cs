@@ -31,7 +31,10 @@ namespace IxraNix.Device
             Android.App.Application.Context.StartActivity(new Intent(Android.App.Application.Context, launcher));
         }
 
-        static Task<T> OnMainThread<T>(Func<T> work)
+        /// <summary>
+        /// Runs work on the device's main thread, where the app's views live.
+        /// </summary>
+        public static Task<T> OnMainThread<T>(Func<T> work)
         {
             var result = new TaskCompletionSource<T>();
             Android.Device.Post(() =>
