@@ -28,7 +28,6 @@ namespace IxraNix.Tests
         public string Url { get; }
         public string Folder { get; } = Path.Combine(Path.GetTempPath(), "ixranix-test-" + Guid.NewGuid().ToString("N"));
         public string AppData => Path.Combine(Folder, "data", ".local", "share");
-        public DateTime LaunchedAt { get; }
         public ConcurrentQueue<string> Requests { get; } = new ConcurrentQueue<string>();
         public ConcurrentQueue<string> Alerts { get; } = new ConcurrentQueue<string>();
 
@@ -42,7 +41,6 @@ namespace IxraNix.Tests
 
             MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (page, alert) => Alerts.Enqueue(alert.Message));
             Launcher.Launch(Folder);
-            LaunchedAt = DateTime.Now;
             Until(async () => await Launcher.RunJavaScript("typeof invokeCSharpAction") == "\"function\"", 60).Wait();
         }
 

@@ -30,10 +30,8 @@ namespace IxraNix.Tests
         [Fact]
         public async Task Watchdog_finds_the_page_alive_and_the_app_goes_on()
         {
-            var wait = app.LaunchedAt.AddSeconds(63) - DateTime.Now;
-            if (wait > TimeSpan.Zero)
-                await Task.Delay(wait);
-            Assert.Contains("$(\"#divCopyright\")", await AppFixture.Log());
+            // The check runs 60 s after the page was last loaded, which also clears its log.
+            await AppFixture.Until(async () => (await AppFixture.Log()).Contains("$(\"#divCopyright\")"), 70);
             await AppFixture.Send("Version", "Version_Completed");
         }
 

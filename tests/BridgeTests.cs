@@ -39,7 +39,7 @@ namespace IxraNix.Tests
 
             byte[] datos = ServiceLayerApp.Imagen_ObtenerDesdeServidor(imagen.ToString());
             Assert.Equal(File.ReadAllBytes(Path.Combine(AppFixture.Root, "stubs", "web", "Tools", "CargarImagenBin")), datos);
-            Assert.Contains(app.Requests, r => r.Contains("/Tools/CargarImagenBin?id=" + imagen + "x" + centro + "x" + sesion));
+            await AppFixture.Until(() => app.Requests.Any(r => r.Contains("/Tools/CargarImagenBin?id=" + imagen + "x" + centro + "x" + sesion)));
         }
 
         [Fact]
