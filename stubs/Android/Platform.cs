@@ -7,8 +7,6 @@ namespace Android.App
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ActivityAttribute : Attribute
     {
-        public string Label { get; set; }
-        public string Icon { get; set; }
         public string Theme { get; set; }
         public bool MainLauncher { get; set; }
         public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
@@ -117,13 +115,13 @@ namespace Android.Content
 namespace Android.Content.PM
 {
     [Flags]
-    public enum ConfigChanges { Orientation = 0x80, ScreenSize = 0x400, UiMode = 0x200, ScreenLayout = 0x100, SmallestScreenSize = 0x800 }
+    public enum ConfigChanges { Orientation = 0x80, ScreenSize = 0x400 }
 }
 
 namespace Android.Views
 {
     [Flags]
-    public enum SoftInput { AdjustResize = 0x10, AdjustPan = 0x20 }
+    public enum SoftInput { AdjustResize = 0x10 }
 }
 
 namespace Android.OS

@@ -48,7 +48,7 @@ namespace Plugin.Media.Abstractions
         Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options);
     }
 
-    public enum PhotoSize { Small, Medium, Large, Full, Custom, MaxWidthHeight }
+    public enum PhotoSize { Small }
 
     public class StoreCameraMediaOptions
     {

@@ -40,7 +40,7 @@ namespace Plugin.Permissions.Abstractions
         Task<Dictionary<Permission, PermissionStatus>> RequestPermissionsAsync(params Permission[] permissions);
     }
 
-    public enum Permission { Unknown, Camera, Storage, Photos }
+    public enum Permission { Unknown, Camera }
 
-    public enum PermissionStatus { Denied, Disabled, Granted, Restricted, Unknown }
+    public enum PermissionStatus { Denied, Granted }
 }
