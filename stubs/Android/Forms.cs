@@ -175,7 +175,10 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
-        internal static IEnumerable<Element> Descendants(Element root)
+        /// <summary>
+        /// The element and every element below it.
+        /// </summary>
+        public static IEnumerable<Element> Descendants(Element root)
         {
             yield return root;
             foreach (var child in ((IElementController)root).LogicalChildren)
@@ -262,19 +265,22 @@ namespace Xamarin.Forms.Platform.Android
 
         Task<string> OnEvaluateJavaScriptRequested(string script)
         {
-            var result = new ValueCallback();
+            var result = new JavascriptResult();
             Control.EvaluateJavascript(script, result);
             return result.Task;
         }
+    }
 
-        class ValueCallback : Java.Lang.Object, global::Android.Webkit.IValueCallback
-        {
-            readonly TaskCompletionSource<string> result = new TaskCompletionSource<string>();
+    /// <summary>
+    /// The result of a script the WebView ran, as JSON text.
+    /// </summary>
+    public class JavascriptResult : Java.Lang.Object, global::Android.Webkit.IValueCallback
+    {
+        readonly TaskCompletionSource<string> result = new TaskCompletionSource<string>();
 
-            public Task<string> Task => result.Task;
+        public Task<string> Task => result.Task;
 
-            public void OnReceiveValue(Java.Lang.Object value) => result.TrySetResult(value?.ToString());
-        }
+        public void OnReceiveValue(Java.Lang.Object value) => result.TrySetResult(value?.ToString());
     }
 
     public class FormsWebViewClient : global::Android.Webkit.WebViewClient

@@ -57,9 +57,9 @@ namespace IxraNix.Device
         {
             var control = await OnMainThread(() =>
                 ((WebViewRenderer)Xamarin.Forms.Platform.Android.Platform.GetRenderer(MainPage.FindByName<Xamarin.Forms.WebView>("webView"))).Control);
-            var result = new Result();
+            var result = new JavascriptResult();
             control.EvaluateJavascript(script, result);
-            return await result.Value.Task;
+            return await result.Task;
         }
 
         /// <summary>
@@ -67,21 +67,11 @@ namespace IxraNix.Device
         /// </summary>
         public static Task<bool> Tap(string name) => OnMainThread(() =>
         {
-            var button = Descendants(MainPage).Select(e => e.FindByName(name)).OfType<Button>().FirstOrDefault();
+            var button = Xamarin.Forms.Platform.Android.Platform.Descendants(MainPage).Select(e => e.FindByName(name)).OfType<Button>().FirstOrDefault();
             button?.SendClicked();
             return button != null;
         });
 
         public static void Back() => Android.Device.PressBack();
-
-        static System.Collections.Generic.IEnumerable<Element> Descendants(Element root) =>
-            new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(Descendants));
-
-        class Result : Java.Lang.Object, Android.Webkit.IValueCallback
-        {
-            public readonly TaskCompletionSource<string> Value = new TaskCompletionSource<string>();
-
-            public void OnReceiveValue(Java.Lang.Object value) => Value.TrySetResult(value?.ToString());
-        }
     }
 }
