@@ -207,8 +207,14 @@ namespace IxraNix.Tests
         [Fact]
         public async Task OpenUrl_and_OpenWeb_reach_the_system_browser()
         {
-            await app.Alert(() => AppFixture.Send("OpenUrl;" + app.Url), "Xamarin.Essentials.Browser.OpenAsync");
-            await app.Alert(() => AppFixture.Send("OpenWeb;" + app.Url), "Xamarin.Essentials.Browser.OpenAsync");
+            int before = Android.Device.Intents.Count;
+            await AppFixture.Send("OpenUrl;" + app.Url, "HideCargandoLocal(2500)");
+            Assert.Equal(app.Url, NextIntent(before, Android.Content.Intent.ActionView).Data.ToString());
+
+            before = Android.Device.Intents.Count;
+            await AppFixture.Send("OpenWeb;https://escuela.example/");
+            await AppFixture.Until(() => NextIntent(before, Android.Content.Intent.ActionView) != null);
+            Assert.Equal("https://escuela.example/", NextIntent(before, Android.Content.Intent.ActionView).Data.ToString());
         }
 
         [Fact]
