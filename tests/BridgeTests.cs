@@ -27,8 +27,12 @@ namespace IxraNix.Tests
 
         string Estado => Path.Combine(app.AppData, "Estado.dat");
 
-        static Android.Content.Intent NextIntent(int before, string action) =>
-            Android.Device.Intents.Skip(before).FirstOrDefault(i => i.Action == action);
+        static async Task<Android.Content.Intent> NextIntent(int before, string action)
+        {
+            Android.Content.Intent intent = null;
+            await AppFixture.Until(() => (intent = Android.Device.Intents.Skip(before).FirstOrDefault(i => i.Action == action)) != null);
+            return intent;
+        }
 
         [Fact]
         public async Task RegistrarSesion_keeps_the_centre_and_session_for_the_image_requests()
@@ -173,12 +177,10 @@ namespace IxraNix.Tests
         {
             int before = Android.Device.Intents.Count;
             await AppFixture.Send("PhoneCall;976 000 000;Escuela");
-            await AppFixture.Until(() => NextIntent(before, Android.Content.Intent.ActionDial) != null);
-            Assert.Equal("tel:976%20000%20000", NextIntent(before, Android.Content.Intent.ActionDial).Data.ToString());
+            Assert.Equal("tel:976%20000%20000", (await NextIntent(before, Android.Content.Intent.ActionDial)).Data.ToString());
 
             await AppFixture.Send("SendMail;secretaria@escuela.example;Excursión");
-            await AppFixture.Until(() => NextIntent(before, Android.Content.Intent.ActionSendto) != null);
-            Assert.StartsWith("mailto:secretaria@escuela.example?subject=Excursi%C3%B3n", NextIntent(before, Android.Content.Intent.ActionSendto).Data.ToString());
+            Assert.StartsWith("mailto:secretaria@escuela.example?subject=Excursi%C3%B3n", (await NextIntent(before, Android.Content.Intent.ActionSendto)).Data.ToString());
         }
 
         [Fact]
@@ -188,14 +190,14 @@ namespace IxraNix.Tests
             await AppFixture.Send("MostrarPDF;docs/circular.pdf", "HideCargandoLocal(2500)");
             string pdf = Path.Combine(app.Folder, "data", "Documents", "circular.pdf");
             Assert.Equal(File.ReadAllBytes(Path.Combine(AppFixture.Root, "stubs", "web", "docs", "circular.pdf")), File.ReadAllBytes(pdf));
-            var view = NextIntent(before, Android.Content.Intent.ActionView);
+            var view = await NextIntent(before, Android.Content.Intent.ActionView);
             Assert.Equal("content://com.ixranix.social.fileprovider" + pdf, view.Data.ToString());
             Assert.Equal("application/pdf", view.Type);
 
             before = Android.Device.Intents.Count;
             await AppFixture.Send("OpenFile;" + app.Url + "docs/foto.png?v=2", "HideCargandoLocal(2500)");
             Assert.True(File.Exists(Path.Combine(app.Folder, "data", "Documents", "foto.png")));
-            Assert.Equal("image/png", NextIntent(before, Android.Content.Intent.ActionView).Type);
+            Assert.Equal("image/png", (await NextIntent(before, Android.Content.Intent.ActionView)).Type);
         }
 
         [Fact]
@@ -209,12 +211,11 @@ namespace IxraNix.Tests
         {
             int before = Android.Device.Intents.Count;
             await AppFixture.Send("OpenUrl;" + app.Url, "HideCargandoLocal(2500)");
-            Assert.Equal(app.Url, NextIntent(before, Android.Content.Intent.ActionView).Data.ToString());
+            Assert.Equal(app.Url, (await NextIntent(before, Android.Content.Intent.ActionView)).Data.ToString());
 
             before = Android.Device.Intents.Count;
             await AppFixture.Send("OpenWeb;https://escuela.example/");
-            await AppFixture.Until(() => NextIntent(before, Android.Content.Intent.ActionView) != null);
-            Assert.Equal("https://escuela.example/", NextIntent(before, Android.Content.Intent.ActionView).Data.ToString());
+            Assert.Equal("https://escuela.example/", (await NextIntent(before, Android.Content.Intent.ActionView)).Data.ToString());
         }
 
         [Fact]
@@ -222,7 +223,7 @@ namespace IxraNix.Tests
         {
             int before = Android.Device.Intents.Count;
             await AppFixture.Send("DownloadFile;" + app.Url + "docs/foto.png", "HideCargandoLocal(2500)");
-            var scan = NextIntent(before, Android.Content.Intent.ActionMediaScannerScanFile);
+            var scan = await NextIntent(before, Android.Content.Intent.ActionMediaScannerScanFile);
             string path = scan.Data.ToString().Substring("file://".Length);
             Assert.Matches(@"storage/Pictures/SocialKinder_\d{16}\.png$", path);
             Assert.Equal(File.ReadAllBytes(Path.Combine(AppFixture.Root, "stubs", "web", "docs", "foto.png")), File.ReadAllBytes(path));
