@@ -55,6 +55,7 @@ namespace IxraNix.Tests
             Assert.Equal("724", es.Number);
             Assert.Equal("34", es.Prefijo);
             Assert.Equal("020", CountryManager.ObtenerCountryCode("AD").Number);
+            Assert.Equal("242", CountryManager.ObtenerCountryCode("cg").Prefijo);
         }
 
         [Fact]

@@ -295,7 +295,7 @@ namespace RalvaVik
         ""Id"": ""CG"",
         ""Alpha3"": ""COG"",
         ""Number3"": ""178"",
-        ""Prefijo"": ""243"",
+        ""Prefijo"": ""242"",
         ""Nombre"": ""Congo (the)""
     },
     {
@@ -1732,12 +1732,12 @@ namespace RalvaVik
                 ObtenerCountryCodes();
             }
 
-            // The argument is upper-cased with the current culture before comparing, and the
+            // The argument is upper-cased with the invariant culture before comparing, and the
             // stored Id values are compared exactly, so lookup only ignores case when the stored
             // Id is itself upper case. A null id throws NullReferenceException here rather than
             // returning null. A code that matches no entry returns null, so callers must check the
             // result before reading its fields.
-            var p = countryCodes.FirstOrDefault(d => d.Id == id.ToUpper());
+            var p = countryCodes.FirstOrDefault(d => d.Id == id.ToUpperInvariant());
 
             return p;
         }
