@@ -135,6 +135,15 @@ namespace IxraNix.Tests
         {
             Assert.Equal("QRLeido(\"https://escuela.example/alumno/42\")", await AppFixture.Send("QRScan;QRLeido", "QRLeido"));
             await AppFixture.Until(async () => !await AppFixture.Visible("grdQR"));
+
+            // A scanner that has read a code reads again when asked to scan once more.
+            var scanner = await Launcher.OnMainThread(() => new IxraNix.Social.App.ScannerPage());
+            foreach (int vez in new[] { 1, 2 })
+            {
+                var leido = new TaskCompletionSource<string>();
+                await Launcher.OnMainThread(() => { scanner.Scan(leido.SetResult); return vez; });
+                Assert.Equal("https://escuela.example/alumno/42", await leido.Task.WaitAsync(TimeSpan.FromSeconds(20)));
+            }
         }
 
         [Fact]
@@ -168,8 +177,10 @@ namespace IxraNix.Tests
             Assert.Equal("CacheRecuperada(\"lunes;martes;\\\"miércoles\\\"\")", await AppFixture.Send("RecuperarCache;menu;7;CacheRecuperada", "CacheRecuperada"));
             Assert.Equal("CacheRecuperada(\"\")", await AppFixture.Send("RecuperarCache;menu;8;CacheRecuperada", "CacheRecuperada"));
 
+            await AppFixture.Send("Registrar;sigue", "Registrar_Completed");
             await AppFixture.Send("BorrarCache");
             await AppFixture.Until(() => !File.Exists(ver) && !File.Exists(dat));
+            Assert.Equal("ObtenerConfiguracion_Completed(\"sigue\")", await AppFixture.Send("ObtenerConfiguracion", "ObtenerConfiguracion_Completed"));
         }
 
         [Fact]

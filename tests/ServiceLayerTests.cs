@@ -20,7 +20,7 @@ namespace IxraNix.Tests
         public void GetMimeType_goes_by_the_last_extension_in_any_case()
         {
             Assert.Equal("application/pdf", ServiceLayerApp.GetMimeType("/docs/Circular.PDF"));
-            Assert.Equal("image/png", ServiceLayerApp.GetMimeType("foto.v2.jpeg"));
+            Assert.Equal("image/jpeg", ServiceLayerApp.GetMimeType("foto.v2.jpeg"));
             Assert.Equal("application/vnd.ms-excel", ServiceLayerApp.GetMimeType("notas.xlsx"));
             Assert.Equal("application/octet-stream", ServiceLayerApp.GetMimeType("sin-extension"));
         }

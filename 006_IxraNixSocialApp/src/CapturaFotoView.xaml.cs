@@ -39,13 +39,13 @@ namespace IxraNix.Social.App
 	                }
 	        }
 
+			// Must run before the camera is queried so the plugin is set up for this platform.
+			await CrossMedia.Current.Initialize();
+
 			if (!CrossMedia.Current.IsCameraAvailable || !CrossMedia.Current.IsTakePhotoSupported) {
 				await Xamarin.Forms.Application.Current.MainPage.DisplayAlert("SocialKinder", "Error al inicializar la cámara", "Aceptar");
 				return;
 			}
-
-			// Must run before TakePhotoAsync so the plugin is set up for this platform.
-			await CrossMedia.Current.Initialize();
 
 			Random rand = new Random();
             // Name is random 1..9999 plus the current millisecond (0..999), e.g. "IMG_4821_37", so

@@ -104,7 +104,8 @@ namespace IxraNix.Social.App
 
         void WebView_Navigated(object sender, WebNavigatedEventArgs e)
         {
-            loaded = true;
+            if (e.Result == WebNavigationResult.Success)
+                loaded = true;
         }
 
         async void JavaScriptInvoke(string data)

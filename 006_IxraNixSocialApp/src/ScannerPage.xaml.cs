@@ -25,6 +25,7 @@ namespace IxraNix.Social.App
 		{
 			this.CallBackResult = callBack;
 			zxing.IsScanning = true;
+			zxing.IsAnalyzing = true;
 			IniciarEscaneo();
 		}
 
@@ -32,7 +33,8 @@ namespace IxraNix.Social.App
 		{
 			// Stops further decoding so the callback runs once per scan.
 			zxing.IsAnalyzing = false;
-			DetenerEscaneo();
+			// The timer is stopped on the main thread, where the animation tick re-arms it.
+			this.Dispatcher.BeginInvokeOnMainThread(DetenerEscaneo);
 			Console.WriteLine("###sscan-result......" + result.Text);
 			if (CallBackResult!=null)
 			{

@@ -15,7 +15,8 @@ namespace IxraNix.Social.App.Droid
     {
         public void SaveImageFromByte(string filename, string url)
         {
-            byte[] datos = new WebClient().DownloadData(url);
+            using var webClient = new WebClient();
+            byte[] datos = webClient.DownloadData(url);
 
             var carpeta = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures);
             string ruta = Path.Combine(carpeta.AbsolutePath, filename);

@@ -286,6 +286,7 @@ namespace Xamarin.Forms.Platform.Android
     public class FormsWebViewClient : global::Android.Webkit.WebViewClient
     {
         readonly WebViewRenderer renderer;
+        WebNavigationResult navigationResult = WebNavigationResult.Success;
 
         public FormsWebViewClient(WebViewRenderer renderer)
         {
@@ -297,7 +298,13 @@ namespace Xamarin.Forms.Platform.Android
             if (renderer.Element == null)
                 return;
             var source = new UrlWebViewSource { Url = url };
-            ((IWebViewController)renderer.Element).SendNavigated(new WebNavigatedEventArgs(WebNavigationEvent.NewPage, source, url, WebNavigationResult.Success));
+            ((IWebViewController)renderer.Element).SendNavigated(new WebNavigatedEventArgs(WebNavigationEvent.NewPage, source, url, navigationResult));
+            navigationResult = WebNavigationResult.Success;
+        }
+
+        public override void OnReceivedError(AWebView view, global::Android.Webkit.ClientError errorCode, string description, string failingUrl)
+        {
+            navigationResult = WebNavigationResult.Failure;
         }
     }
 }

@@ -22,8 +22,14 @@ namespace Android.Webkit
         void OnReceiveValue(Java.Lang.Object value);
     }
 
+    public enum ClientError { Connect = -6 }
+
     public class WebViewClient : Java.Lang.Object
     {
+        public virtual void OnReceivedError(WebView view, ClientError errorCode, string description, string failingUrl)
+        {
+        }
+
         public virtual void OnPageFinished(WebView view, string url)
         {
         }
@@ -94,6 +100,12 @@ namespace Android.Webkit
             catch (Exception ex)
             {
                 Console.WriteLine("webview: " + url + ": " + ex.Message);
+                // As on the device, a page that cannot be loaded reports its error, then finishes.
+                Device.Post(() =>
+                {
+                    client.OnReceivedError(this, ClientError.Connect, ex.Message, url);
+                    client.OnPageFinished(this, url);
+                });
             }
         }
 

@@ -23,13 +23,13 @@ namespace ZXing.Net.Mobile.Forms
         public bool IsScanning
         {
             get { return isScanning; }
-            set { isScanning = value; Analizar(); }
+            set { if (isScanning != value) { isScanning = value; Analizar(); } }
         }
 
         public bool IsAnalyzing
         {
             get { return isAnalyzing; }
-            set { isAnalyzing = value; Analizar(); }
+            set { if (isAnalyzing != value) { isAnalyzing = value; Analizar(); } }
         }
 
         void Analizar()

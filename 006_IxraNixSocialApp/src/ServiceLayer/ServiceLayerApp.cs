@@ -185,8 +185,8 @@ namespace IxraNix.Social.App.ServiceLayer
         {
             try
             {
-                Fichero_EliminarArchivos("*.ver");
-                Fichero_EliminarArchivos("*.dat");
+                Fichero_EliminarArchivos("Cache_*.ver");
+                Fichero_EliminarArchivos("Cache_*.dat");
             }
             catch (Exception)
             {
@@ -355,7 +355,7 @@ namespace IxraNix.Social.App.ServiceLayer
 
 
                 //Obtenemos el fichero de su ubicación remota
-                WebClient webClient = new WebClient();
+                using WebClient webClient = new WebClient();
                 byte[] datosFichero = webClient.DownloadData(url);
 
                 return Ficheros_Abrir(nombreFichero, datosFichero);
@@ -444,10 +444,16 @@ namespace IxraNix.Social.App.ServiceLayer
                     break;
                 case "jpg":
                 case "jpeg":
+                    type = "image/jpeg";
+                    break;
                 case "png":
-                case "bmp":
-                case "gif":
                     type = "image/png";
+                    break;
+                case "bmp":
+                    type = "image/bmp";
+                    break;
+                case "gif":
+                    type = "image/gif";
                     break;
                 case "mp4":
                     type = "video/mp4";
@@ -474,7 +480,7 @@ namespace IxraNix.Social.App.ServiceLayer
             //Convertimos el id de la imagen en una direccion Url
             try
             {
-                WebClient webClient = new WebClient();
+                using WebClient webClient = new WebClient();
 
                 string url = $"{ServerUrl}Tools/CargarImagenBin?id={GTools.ToGuid(idImagen)}x{IdCentro}x{IdSesion}";
 
@@ -483,8 +489,9 @@ namespace IxraNix.Social.App.ServiceLayer
 
                 return datosBinarios;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UltimoError = "Ha ocurrido un error al intentar descargar la imagen: " + ex.Message + ex.StackTrace;
                 return null;
             }
 
