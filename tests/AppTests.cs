@@ -25,6 +25,7 @@ namespace IxraNix.Tests
 
             await AppFixture.Send("Version", "Version_Completed");
             await AppFixture.Until(() => AppFixture.Visible("webView"));
+            Assert.Equal("MainActivity", Assert.Single(Android.Device.Activities).GetType().Name);
         }
 
         [Fact]

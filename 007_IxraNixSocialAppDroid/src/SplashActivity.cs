@@ -9,11 +9,12 @@ namespace IxraNix.Social.App.Droid
 {
     /// <summary>
     /// Screen size and orientation changes are handled in place, so rotation does not recreate the
-    /// splash.
+    /// splash. NoHistory ends the splash once MainActivity is in front of it.
     /// </summary>
     [Activity(
         Theme = "@style/splashscreen",
         MainLauncher = true,
+        NoHistory = true,
         ConfigurationChanges = Android.Content.PM.ConfigChanges.ScreenSize | Android.Content.PM.ConfigChanges.Orientation,
         WindowSoftInputMode = SoftInput.AdjustResize)]
     public class SplashActivity : AppCompatActivity
@@ -27,8 +28,8 @@ namespace IxraNix.Social.App.Droid
         {
             base.OnResume();
 
-            // OnResume runs again each time the splash returns to the foreground, and each run
-            // starts MainActivity again.
+            // OnResume runs each time the splash comes to the foreground; with NoHistory it never
+            // returns there, so MainActivity is started once.
             Task startupWork = new Task(() =>
             {
                 SimulateStartup();

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using Android.App;
 using Android.Content;
@@ -36,6 +37,14 @@ namespace Android
 
         public static void Post(Action action) => queue.Add(action);
 
+        /// <summary>
+        /// The activity stack, the top last.
+        /// </summary>
+        public static Activity[] Activities
+        {
+            get { lock (activities) return activities.ToArray(); }
+        }
+
         public static Activity CurrentActivity
         {
             get { lock (activities) return activities.Count == 0 ? null : activities[activities.Count - 1]; }
@@ -52,7 +61,12 @@ namespace Android
             Post(() =>
             {
                 var activity = (Activity)Activator.CreateInstance(intent.Component);
-                lock (activities) activities.Add(activity);
+                lock (activities)
+                {
+                    // An activity marked NoHistory is finished once another one comes in front of it.
+                    activities.RemoveAll(a => a.GetType().GetCustomAttribute<ActivityAttribute>().NoHistory);
+                    activities.Add(activity);
+                }
                 activity.Create();
             });
         }

@@ -9,6 +9,7 @@ namespace Android.App
     {
         public string Theme { get; set; }
         public bool MainLauncher { get; set; }
+        public bool NoHistory { get; set; }
         public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
         public Android.Views.SoftInput WindowSoftInputMode { get; set; }
     }
