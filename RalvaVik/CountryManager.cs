@@ -1737,9 +1737,7 @@ namespace RalvaVik
             // Id is itself upper case. A null id throws NullReferenceException here rather than
             // returning null. A code that matches no entry returns null, so callers must check the
             // result before reading its fields.
-            var p = countryCodes.FirstOrDefault(d => d.Id == id.ToUpperInvariant());
-
-            return p;
+            return countryCodes.FirstOrDefault(d => d.Id == id.ToUpperInvariant());
         }
     }
 }
