@@ -485,7 +485,6 @@ namespace IxraNix.Social.App.ServiceLayer
                 string url = $"{ServerUrl}Tools/CargarImagenBin?id={GTools.ToGuid(idImagen)}x{IdCentro}x{IdSesion}";
 
                 byte[] datosBinarios = webClient.DownloadData(url);
-                var datos = Encoding.UTF8.GetString(datosBinarios);
 
                 return datosBinarios;
             }
