@@ -54,7 +54,7 @@ namespace IxraNix.Social.App
                 grdCargando.IsVisible = true;
                 _loaded = false;
             });
-            if (Device.RuntimePlatform == "iOS")
+            if (Device.RuntimePlatform == Device.iOS)
             {
                 grdRoot.Margin = new Thickness(0, -48, 0, 0);
                 grdMain.Margin = new Thickness(0, 96, 0, 0);
@@ -165,7 +165,7 @@ namespace IxraNix.Social.App
 
                             case "CapturarFoto":
                                 capturarFotoCallback = parametros;
-                                camFoto.Capturar(CarpturarFoto_Completed);
+                                camFoto.Capturar(CapturarFoto_Completed);
                                 break;
 
                             case "ObtenerConfiguracion":
@@ -202,8 +202,8 @@ namespace IxraNix.Social.App
                                 break;
 
                             case "RecuperarCache":
-                                string resRecuperarGuardar = ServiceLayerApp.Cache_Recuperar(parametros, partes[2]);
-                                string rp = String.Format("{0}(\"{1}\");", partes[3], EscaparJs(resRecuperarGuardar));
+                                string resRecuperarCache = ServiceLayerApp.Cache_Recuperar(parametros, partes[2]);
+                                string rp = String.Format("{0}(\"{1}\");", partes[3], EscaparJs(resRecuperarCache));
                                 webView.EvaluateJavaScriptAsync(rp);
                                 break;
 
@@ -272,7 +272,7 @@ namespace IxraNix.Social.App
             return true;
         }
 
-        void CarpturarFoto_Completed(string data, string name)
+        void CapturarFoto_Completed(string data, string name)
         {
             string res = String.Format("{0}('{1}', '{2}');", capturarFotoCallback, EscaparJs(data), EscaparJs(name));
             webView.EvaluateJavaScriptAsync(res);
